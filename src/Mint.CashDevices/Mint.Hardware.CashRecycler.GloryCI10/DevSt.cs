@@ -1,0 +1,38 @@
+namespace Mint.Hardware.CashRecycler.GloryCI10.Enums
+{
+    public enum DevSt
+    {
+        Initialize = 0,
+        Idle = 1000,
+        IdleOccupy = 1500,
+        DepositBusy = 2000,
+        DepositCounting = 2050,
+        DepositEnd = 2055,
+        WaitStore = 2100,
+        StoreBusy = 2200,
+        StoreEnd = 2300,
+        WaitReturn = 2500,
+        CountBusy = 2600,
+        CountCounting = 2610,
+        ReplenishBusy = 2700,
+        DispenseBusy = 3000,
+        WaitDispense = 3100,
+        Refill = 4000,
+        RefillCounting = 4050,
+        RefillEnd = 4055,
+        Reset = 5000,
+        CollectBusy = 6000,
+        VerifyBusy = 6500,
+        VerifyCollectBusy = 6600,
+        InventoryClear = 7000,
+        InventoryAdjust = 7100,
+        DownloadBusy = 8000,
+        LogReadBusy = 8100,
+        Busy = 9100,
+        Error = 9200,
+        ComError = 9300,
+        WaitForReset = 9400,
+        ConfigError = 9500,
+        LockedByOtherSession = 50000,
+    }
+}
