@@ -322,7 +322,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                                                 };
                                             case "EventCassetteChecked":
                                                 {
-                                                    Logger?.LogDebug(string.Format("Cassette with serial number {0} is checked. Result is {1}", eventRequest.GlyCashierEvent.EventCassetteInserted.SerialNo, eventRequest.GlyCashierEvent.EventCassetteChecked.ReasonCodeDescription));
+                                                    Logger?.LogDebug(string.Format("Cassette with serial number {0} is checked. Result is {1}", eventRequest.GlyCashierEvent.EventCassetteChecked.SerialNo, eventRequest.GlyCashierEvent.EventCassetteChecked.ReasonCodeDescription));
                                                     break;
                                                 };
                                             case "EventError":

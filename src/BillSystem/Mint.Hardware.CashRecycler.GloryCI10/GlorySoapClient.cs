@@ -31,7 +31,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 
 		public ILogger Logger { get; set; }
 
-		public ILogger ListenerLogger { get; set; }
+		public ILogger ListenerLogger { get => _eventListener?.Logger; set => _eventListener.Logger = value; }
 
 		public string Id => GloryService.Instance().Id;
 
@@ -263,7 +263,6 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			{
 				Logging("Change");
 				_eventListener.InsertedMoney = 0.0;
-				amount *= (double)Multiplier;
 				GloryService.Instance().Timeout = TimeSpan.FromMinutes(10.0);
 				ChangeOperationResponse result = await GloryService.Instance().Payment.Change(amount);
 				GloryService.Instance().SetDefaultTimeout();

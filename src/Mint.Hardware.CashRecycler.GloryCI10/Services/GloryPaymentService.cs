@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Mint.Hardware.CashRecycler.Entities.Models;
 using Mint.Hardware.CashRecycler.Entities.Models.Responses;
-using Mint.Hardware.CashRecycler.GloryCI10.BrueBoxService;
+using BrueBoxService;
 using Mint.Hardware.CashRecycler.GloryCI10.Enums;
 using Mint.Hardware.CashRecycler.GloryCI10.Models;
 

@@ -1,0 +1,9 @@
+namespace Mint.Hardware.CashRecycler.Entities.Enums
+{
+    public enum CashRecyclerConnectionStatus
+    {
+        Disabled,
+        Enabled,
+        DeviceError,
+    }
+}
