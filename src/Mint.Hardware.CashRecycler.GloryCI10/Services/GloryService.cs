@@ -81,8 +81,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
         /// <summary>Opens the client, then has the device send its events to the listener.</summary>
         public async Task ConfigureConnection()
         {
-            ICommunicationObject client = _brueBoxClient;
-            await Task.Factory.FromAsync(client.BeginOpen, client.EndOpen, null);
+            ICommunicationObject channel = _brueBoxClient.InnerChannel;
+            await Task.Factory.FromAsync(channel.BeginOpen, channel.EndOpen, null);
             await Support.RegisterEvent(ListeningIp, ListeningPort, "0");
         }
 
