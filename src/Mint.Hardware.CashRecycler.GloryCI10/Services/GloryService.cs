@@ -91,14 +91,28 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
             return WaitForStatus(StatusNotification.Idle, milliseconds);
         }
 
-        /// <summary>Polls the device until it reports the status or the time is up.</summary>
+        /// <summary>
+        /// Polls the device, each poll within the current Timeout, until it reports the status or the time is up;
+        /// then commands take the default timeout again.
+        /// </summary>
         public async Task WaitForStatus(StatusNotification status, int milliseconds)
         {
             DateTime until = DateTime.Now.AddMilliseconds(milliseconds);
-            while ((await Information.GetStatus()).StatusResponse.Status.Code != ((int)status).ToString() && DateTime.Now < until)
+            while (DateTime.Now < until)
             {
+                try
+                {
+                    if ((await Information.GetStatus()).StatusResponse.Status.Code == ((int)status).ToString())
+                    {
+                        break;
+                    }
+                }
+                catch (TimeoutException)
+                {
+                }
                 await Task.Delay(100);
             }
+            SetDefaultTimeout();
         }
     }
 }
