@@ -113,6 +113,7 @@ namespace Stubs.GloryCI10
                 reply = Envelope(writer => writer.WriteRaw($"<s:Fault><faultcode>s:Server</faultcode><faultstring>{SecurityElement.Escape(error.Message)}</faultstring></s:Fault>"));
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = reply.Length;
             await context.Response.OutputStream.WriteAsync(reply, 0, reply.Length);
             context.Response.Close();
         }
