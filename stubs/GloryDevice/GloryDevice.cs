@@ -154,10 +154,7 @@ namespace Stubs.GloryCI10
             await Task.Delay(200);
             lock (_lock)
             {
-                foreach ((string devId, int fv) in operation.Pieces)
-                {
-                    Put(RoomFor(devId, fv), fv);
-                }
+                Store(operation.Pieces);
                 List<(string, int)> paid = PayOut(operation.Total - operation.Amount);
                 if (_operation == operation)
                 {
@@ -187,10 +184,7 @@ namespace Stubs.GloryCI10
             {
                 return new EndCashinResponseType { result = ExclusiveError };
             }
-            foreach ((string devId, int fv) in End(_operation).Pieces)
-            {
-                Put(RoomFor(devId, fv), fv);
-            }
+            Store(End(_operation).Pieces);
             return new EndCashinResponseType { result = Success };
         }
 
@@ -202,10 +196,14 @@ namespace Stubs.GloryCI10
         /// <summary>Pays out the given pieces from the recyclers, or nothing when they are not all there.</summary>
         public CashoutResponseType CashoutOperation(CashoutRequestType request)
         {
-            List<(Unit Unit, int Fv, int Pieces)> wanted = Wanted(request.Cash);
-            if (_operation != null || wanted.Any(w => w.Unit == null || w.Unit.Pieces[w.Fv] < w.Pieces))
+            if (_operation != null)
             {
-                return new CashoutResponseType { result = _operation != null ? ExclusiveError : ChangeShortage };
+                return new CashoutResponseType { result = ExclusiveError };
+            }
+            List<(Unit Unit, int Fv, int Pieces)> wanted = Wanted(request.Cash);
+            if (wanted.Any(w => w.Unit == null || w.Unit.Pieces[w.Fv] < w.Pieces))
+            {
+                return new CashoutResponseType { result = ChangeShortage };
             }
             wanted.ForEach(w => Take(w.Unit, w.Fv, w.Pieces));
             return new CashoutResponseType { result = Success };
@@ -418,12 +416,12 @@ namespace Stubs.GloryCI10
 
         public UpdateManualDepositTotalResponseType UpdateManualDepositTotalOperation(UpdateManualDepositTotalRequestType request)
         {
-            return new UpdateManualDepositTotalResponseType { result = decimal.TryParse(request.Amount, NumberStyles.Number, CultureInfo.InvariantCulture, out _) ? Success : ParameterError };
+            return new UpdateManualDepositTotalResponseType { result = AmountResult(request.Amount) };
         }
 
         public RefreshSalesTotalResponseType RefreshSalesTotalOperation(RefreshSalesTotalRequestType request)
         {
-            return new RefreshSalesTotalResponseType { result = decimal.TryParse(request.Amount, NumberStyles.Number, CultureInfo.InvariantCulture, out _) ? Success : ParameterError };
+            return new RefreshSalesTotalResponseType { result = AmountResult(request.Amount) };
         }
 
         public SetExchangeRateResponseType SetExchangeRateOperation(SetExchangeRateRequestType request)
@@ -459,6 +457,11 @@ namespace Stubs.GloryCI10
         private void AddUnit(string devId, int unitNo, int max, int position, params (int Fv, int Pieces)[] pieces)
         {
             _units.Add(new Unit { DevId = devId, UnitNo = unitNo, Max = max, Position = position, Pieces = pieces.ToDictionary(p => p.Fv, p => p.Pieces) });
+        }
+
+        private static string AmountResult(string amount)
+        {
+            return decimal.TryParse(amount, NumberStyles.Number, CultureInfo.InvariantCulture, out _) ? Success : ParameterError;
         }
 
         private string Idle()
@@ -499,6 +502,15 @@ namespace Stubs.GloryCI10
             _operation = null;
             SetStatus(1);
             return operation;
+        }
+
+        /// <summary>Puts cash that was held back into the units that take it.</summary>
+        private void Store(IEnumerable<(string DevId, int Fv)> pieces)
+        {
+            foreach ((string devId, int fv) in pieces)
+            {
+                Put(RoomFor(devId, fv), fv);
+            }
         }
 
         /// <summary>A recycler of that denomination with room, else a cassette unit that takes it.</summary>
