@@ -133,7 +133,7 @@ namespace Stubs.GloryCI10
             };
         }
 
-        /// <summary>Waits for cash to reach Amount, stores it, then pays the change from the recyclers, largest first.</summary>
+        /// <summary>Takes Amount as a whole number of cents, waits for cash to reach it, stores it, then pays the change from the recyclers, largest first.</summary>
         public async Task<ChangeResponseType> ChangeOperation(ChangeRequestType request)
         {
             CashOperation operation;
@@ -143,8 +143,12 @@ namespace Stubs.GloryCI10
                 {
                     return new ChangeResponseType { result = ExclusiveError };
                 }
+                if (!int.TryParse(request.Amount, NumberStyles.None, CultureInfo.InvariantCulture, out int amount))
+                {
+                    return new ChangeResponseType { result = ParameterError };
+                }
                 operation = Begin(Kind.Change, 3);
-                operation.Amount = (int)Math.Round(double.Parse(request.Amount, CultureInfo.InvariantCulture));
+                operation.Amount = amount;
             }
             string result = await operation.Done.Task;
             if (result != Success)
