@@ -41,6 +41,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 
         private CancellationTokenSource _checkHeartBeatCancelationToken;
 
+        private static readonly XmlSerializer _eventsSerializer = new XmlSerializer(typeof(BbxEvents), new XmlRootAttribute("BbxEvents"));
+
         public GloryEventListener(Action<ICashRecyclerResponse> onResponse, int multiplier)
         {
             OnResponse = onResponse;
@@ -120,7 +122,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 
                     while (!_checkHeartBeatCancelationToken.IsCancellationRequested)
                     {
-                        int recv = await ns.ReadAsync(bytes, 0, tcp.ReceiveBufferSize);
+                        int recv = await ns.ReadAsync(bytes, 0, tcp.ReceiveBufferSize, _checkHeartBeatCancelationToken.Token);
 
                         if (recv == 0)
                         {
@@ -162,7 +164,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
             finally
             {
                 listener.Stop();
-                _checkHeartBeatCancelationToken.Cancel();
+                _checkHeartBeatCancelationToken?.Cancel();
+                await Task.Delay(1000);
                 Init(_port);
                 IsClientConnected = false;
             }
@@ -174,7 +177,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                 return;
             try
             {
-                var serializable = new XmlSerializer(typeof(BbxEvents), new XmlRootAttribute("BbxEvents"));
+                var serializable = _eventsSerializer;
                 using (var rdr = new StringReader("<BbxEvents>" + returndata + "</BbxEvents>"))
                 {
                     BbxEvents seResult = (BbxEvents)serializable.Deserialize(rdr);

@@ -57,12 +57,12 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
             return port;
         }
 
-        public static void Until(Func<bool> condition)
+        public static void Until(Func<bool> condition, int seconds = 20)
         {
             Stopwatch waited = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(waited.Elapsed < TimeSpan.FromSeconds(20), "timed out waiting");
+                Assert.True(waited.Elapsed < TimeSpan.FromSeconds(seconds), "timed out waiting");
                 Thread.Sleep(50);
             }
         }

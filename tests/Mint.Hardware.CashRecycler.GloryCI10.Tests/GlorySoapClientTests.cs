@@ -67,6 +67,11 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
             Assert.Equal(21, Held("1", 1000));
             Assert.Equal(39, Held("2", 200));
             Assert.Equal(39, Held("2", 100));
+
+            // 1.15 EUR goes to the device as 115 cents, not as 114.99999999999999.
+            Task<ChangeOperationResponse> cents = Client.Change(1.15);
+            InsertWhenWaiting(2);
+            Assert.Equal(new[] { "50x1", "20x1", "10x1", "5x1" }, Done(cents).ChangeResponse.Cash.Single(c => c.type == "2").Denomination.Select(d => d.fv + "x" + d.Piece));
         }
 
         [Fact]

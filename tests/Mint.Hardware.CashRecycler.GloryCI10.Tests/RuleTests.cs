@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -48,6 +50,19 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
             Assert.Equal(20m, payout.Inserted);
             Assert.Equal(5m, payout.NotPaidOut);
             Assert.Equal(5m, ((PayCompleteModel)Responses.OfType<CommandStatusResponse>().Single().CommandInfo).Payout);
+        }
+
+        [Fact]
+        public void ProceedPay_ReportsAChangeThatFailsAsNotExecuted_AndTakesTheDefaultTimeoutAgain()
+        {
+            Client.ProceedPay(5);
+            Until(() => Responses.OfType<CashInResponse>().Any());
+            Device.Dispose();
+            Until(() => Responses.OfType<CommandStatusResponse>().Any());
+
+            Assert.False(Responses.OfType<CommandStatusResponse>().Single().IsOperationExecuted);
+            Assert.True(Responses.OfType<BusyResponse>().Last().IsBusy);
+            Assert.Equal(TimeSpan.FromSeconds(30), GloryService.Instance().Timeout);
         }
 
         [Fact]
@@ -99,7 +114,6 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
         {
             ConcurrentQueue<ICashRecyclerResponse> responses = new ConcurrentQueue<ICashRecyclerResponse>();
             NetworkStream device = ConnectedListener(new GloryEventListener(responses.Enqueue, 100) { SendInsertedMoney = true });
-            string Inserted(int cents) => $"<BbxEventRequest><StatusChangeEvent><Status>3</Status><Amount>{cents}</Amount></StatusChangeEvent></BbxEventRequest>\0";
 
             Send(device, Inserted(1000) + Inserted(1500));
             DeviceTest.Until(() => responses.Count == 2);
@@ -110,6 +124,43 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
             DeviceTest.Until(() => responses.Count == 3);
 
             Assert.Equal(new[] { 10d, 5, 5 }, responses.Cast<CashInResponse>().Select(r => r.Value));
+
+            // Each event is read with the one serializer, not with an assembly generated anew for it.
+            int assemblies = AppDomain.CurrentDomain.GetAssemblies().Length;
+            Send(device, string.Concat(Enumerable.Repeat(Inserted(2000), 20)));
+            DeviceTest.Until(() => responses.Count == 23);
+            Assert.InRange(AppDomain.CurrentDomain.GetAssemblies().Length - assemblies, 0, 5);
+        }
+
+        [Fact]
+        public void Listener_StartsOnceItsPortIsFreed()
+        {
+            int port = DeviceTest.FreePort();
+            TcpListener other = new TcpListener(IPAddress.Any, port);
+            other.Start();
+            ConcurrentQueue<ICashRecyclerResponse> responses = new ConcurrentQueue<ICashRecyclerResponse>();
+            DeviceTest.ListLogger log = new DeviceTest.ListLogger();
+            GloryEventListener listener = new GloryEventListener(responses.Enqueue, 100) { SendInsertedMoney = true, StackersInfo = new List<StackerInfo>(), Logger = log };
+            listener.Init(port);
+            Thread.Sleep(1500);
+            other.Stop();
+
+            // It tries the port again a second later, not at once.
+            Assert.InRange(log.Messages.Count(m => m == "Open listener exception"), 1, 2);
+
+            Send(Connect(port), Inserted(1000));
+            DeviceTest.Until(() => responses.Count == 1);
+        }
+
+        [Fact]
+        public void Listener_DropsADeviceThatSendsNoHeartBeatForAMinute()
+        {
+            GloryEventListener listener = new GloryEventListener(null, 100);
+            NetworkStream device = ConnectedListener(listener);
+            DeviceTest.Until(() => listener.IsClientConnected);
+
+            DeviceTest.Until(() => !listener.IsClientConnected, 150);
+            GC.KeepAlive(device);
         }
 
         [Fact]
@@ -121,6 +172,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
             Send(device, "<BbxEventRequest><GlyCashierEvent><Devid>1</Devid><EventCassetteChecked><SerialNo>C-42</SerialNo><ReasonCode>1</ReasonCode></EventCassetteChecked></GlyCashierEvent></BbxEventRequest>\0");
 
             DeviceTest.Until(() => log.Messages.Contains("Cassette with serial number C-42 is checked. Result is CassetteOfOwnCashRegister"));
+            Send(device, "<BbxEventRequest><GlyCashierEvent><Devid>1</Devid><EventCassetteChecked><SerialNo>C-43</SerialNo></EventCassetteChecked></GlyCashierEvent></BbxEventRequest>\0");
+            DeviceTest.Until(() => log.Messages.Contains("Cassette with serial number C-43 is checked. Result is Unknown"));
         }
 
         [Fact]
@@ -139,6 +192,12 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
             listener.StackersInfo = new List<StackerInfo>();
             int port = DeviceTest.FreePort();
             listener.Init(port);
+            return Connect(port);
+        }
+
+        /// <summary>Connects to the listener's port as the device does, once it listens.</summary>
+        private static NetworkStream Connect(int port)
+        {
             TcpClient device = new TcpClient();
             DeviceTest.Until(() =>
             {
@@ -153,6 +212,11 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Tests
                 }
             });
             return device.GetStream();
+        }
+
+        private static string Inserted(int cents)
+        {
+            return $"<BbxEventRequest><StatusChangeEvent><Status>3</Status><Amount>{cents}</Amount></StatusChangeEvent></BbxEventRequest>\0";
         }
 
         private static void Send(NetworkStream device, string events)

@@ -168,7 +168,11 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			GloryService.Instance().Timeout = TimeSpan.FromMinutes(10.0);
 			GloryService.Instance().Payment.Change(sum).ContinueWith(async delegate (Task<ChangeOperationResponse> res)
 			{
-				ChangeOperationResponse response = await res;
+				if (res.Status == TaskStatus.Faulted)
+				{
+					Logging("Error during Change operation", res.Exception.InnerException);
+				}
+				ChangeOperationResponse response = res.Status == TaskStatus.RanToCompletion ? await res : null;
 				SendPayCompleted(response, sum);
 			});
 		}

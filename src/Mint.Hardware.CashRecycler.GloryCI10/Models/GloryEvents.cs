@@ -96,7 +96,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Models.GloryEvents
         public string ReasonCode { get; set; }
 
         [XmlIgnore]
-        public ReasonCodeEnum ReasonCodeDescription => (ReasonCodeEnum)int.Parse(ReasonCode);
+        public ReasonCodeEnum ReasonCodeDescription => string.IsNullOrEmpty(ReasonCode) ? ReasonCodeEnum.Unknown : (ReasonCodeEnum)int.Parse(ReasonCode);
 
         public string ErrorCode { get; set; }
     }

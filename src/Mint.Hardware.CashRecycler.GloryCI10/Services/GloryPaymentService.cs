@@ -30,7 +30,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
         public async Task<ChangeOperationResponse> Change(double amount)
         {
-            amount *= this._multiplier;
+            amount = Math.Round(amount * this._multiplier);
             ChangeOperationResponse result = await this._brueBoxClient.ChangeOperationAsync(
                 new ChangeRequestType
                 {
