@@ -64,7 +64,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                     StartEvenListener();
                 });
 
-                return false;
+                return true;
             }
             catch (Exception ex)
             {
@@ -72,16 +72,16 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                 return false;
             }
         }
-        private async Task StartCheckHeartBeat()
+        private async Task StartCheckHeartBeat(CancellationTokenSource checkHeartBeatCancelationToken)
         {
-            while (!_checkHeartBeatCancelationToken.IsCancellationRequested)
+            while (!checkHeartBeatCancelationToken.IsCancellationRequested)
             {
                 await Task.Delay((int)EventListenerTimeOut.TotalMilliseconds);
                 Logger?.LogDebug(string.Format("[GLORY EVENT LISTENER] LastHeartBeatTime: {0}. Duration: {1} s.", LastHeartBeatTime, (DateTime.Now - LastHeartBeatTime)?.TotalSeconds));
-                if ((DateTime.Now - LastHeartBeatTime) > EventListenerTimeOut || _checkHeartBeatCancelationToken.IsCancellationRequested)
+                if ((DateTime.Now - LastHeartBeatTime) > EventListenerTimeOut || checkHeartBeatCancelationToken.IsCancellationRequested)
                 {
                     Logger?.LogDebug("[GLORY EVENT LISTENER] Glory is shutdown.");
-                    _checkHeartBeatCancelationToken.Cancel();
+                    checkHeartBeatCancelationToken.Cancel();
                     return;
                 }
             }
@@ -105,7 +105,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                     Logger?.LogDebug("[GLORY EVENT LISTENER] Client connected");
 
                     _checkHeartBeatCancelationToken = new CancellationTokenSource();
-                    Task.Run(() => StartCheckHeartBeat(), _checkHeartBeatCancelationToken.Token);
+                    CancellationTokenSource checkHeartBeatCancelationToken = _checkHeartBeatCancelationToken;
+                    Task.Run(() => StartCheckHeartBeat(checkHeartBeatCancelationToken), checkHeartBeatCancelationToken.Token);
 
                     LastHeartBeatTime = DateTime.Now;
                     IsClientConnected = true;
@@ -165,6 +166,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
             {
                 listener.Stop();
                 _checkHeartBeatCancelationToken?.Cancel();
+                tcp?.Close();
                 await Task.Delay(1000);
                 Init(_port);
                 IsClientConnected = false;

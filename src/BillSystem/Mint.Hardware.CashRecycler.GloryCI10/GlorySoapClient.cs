@@ -514,7 +514,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			try
 			{
 				Logging("EndReplenishmentFromEntrance");
-				MoneyUploadingResponse upload = _upload;
+				MoneyUploadingResponse upload = _upload ??= new MoneyUploadingResponse();
 				upload.AvaliableMoney = await GloryService.Instance().Payment.GetPayableNominalsInfo();
 				MoneyUploadingResponse moneyUploadingResponse = _upload;
 				var payment = GloryService.Instance().Payment;

@@ -406,7 +406,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                     {
                         int piece = int.Parse(denominationType.Piece);
                         string type = (double.Parse(denominationType.fv) / this._multiplier) + " " + denominationType.cc + (denominationType.devid == "2" ? " (coin)" : "");
-                        int fv = Convert.ToInt32(type.Split(' ')[0]);
+                        decimal fv = Convert.ToDecimal(type.Split(' ')[0]);
 
                         if (fv != 0)
                         {
@@ -425,7 +425,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                             {
                                 int index = moneyStatusResponse.PayoutInfo.IndexOf(moneyModel);
                                 moneyStatusResponse.PayoutInfo[index].Count += piece;
-                                moneyStatusResponse.PayoutInfo[index].MaxCount = int.Parse(item.max);
+                                moneyStatusResponse.PayoutInfo[index].MaxCount += int.Parse(item.max);
                             }
                         }
                     }

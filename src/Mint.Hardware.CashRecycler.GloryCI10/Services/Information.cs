@@ -31,8 +31,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
             if (status.StatusResponse.Status.DevStatus.FirstOrDefault(d => d.devid == "1")?.st == "1000")
             {
                 coinChanger = "RBW-100";
-                if (!string.IsNullOrWhiteSpace(billReceiver)) coinChanger += $", {billReceiver}";
             }
+            if (!string.IsNullOrWhiteSpace(billReceiver)) coinChanger = coinChanger == null ? billReceiver : $"{coinChanger}, {billReceiver}";
             
             var modelName = $"CI-10 ({coinChanger})";
             return modelName;
