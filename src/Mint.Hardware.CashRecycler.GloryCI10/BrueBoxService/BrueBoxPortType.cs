@@ -84,7 +84,7 @@ namespace BrueBoxService {
         
         [System.ServiceModel.OperationContractAttribute(Action="LogoutUserOperation", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<BrueBoxService.LogoutUserOperationResponse> LogoutUserOperationAsync(BrueBoxService.LogioutUserOperationRequest request);
+        System.Threading.Tasks.Task<BrueBoxService.LogoutUserOperationResponse> LogoutUserOperationAsync(BrueBoxService.LogoutUserOperationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="RomVersionOperation", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]

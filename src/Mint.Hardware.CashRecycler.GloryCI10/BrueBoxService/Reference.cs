@@ -2514,7 +2514,7 @@ namespace BrueBoxService {
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public class LogioutUserOperationRequest {
+    public class LogoutUserOperationRequest {
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -2846,7 +2846,7 @@ namespace BrueBoxService {
         
         System.Threading.Tasks.Task<LoginUserOperationResponse> BrueBoxPortType.LoginUserOperationAsync(LoginUserOperationRequest request) => Channel.LoginUserOperationAsync(request);
         
-        System.Threading.Tasks.Task<LogoutUserOperationResponse> BrueBoxPortType.LogoutUserOperationAsync(LogioutUserOperationRequest request) => Channel.LogoutUserOperationAsync(request);
+        System.Threading.Tasks.Task<LogoutUserOperationResponse> BrueBoxPortType.LogoutUserOperationAsync(LogoutUserOperationRequest request) => Channel.LogoutUserOperationAsync(request);
         
         System.Threading.Tasks.Task<RomVersionOperationResponse> BrueBoxPortType.RomVersionOperationAsync(RomVersionOperationRequest request) => Channel.RomVersionOperationAsync(request);
         
