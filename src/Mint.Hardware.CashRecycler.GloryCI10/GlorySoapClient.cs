@@ -110,7 +110,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 				_eventListener.GetStackersInfo = () => GloryService.Instance().Payment.GetStackersInfo();
 				GloryService.Instance().SetDefaultTimeout();
 				_eventListener.Init(GloryService.Instance().ListeningPort);
-				GloryService.Instance().ConfigureConnection().ContinueWith(delegate (Task result)
+				GloryService.Instance().ConfigureConnection().ContinueWith(result =>
 				{
 					if (result.Status == TaskStatus.Faulted)
 					{
@@ -138,7 +138,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 				Logging("ProceedPay");
 				Task<GetStatusResponse> status = GloryService.Instance().Information.GetStatus();
 				status.Wait();
-				if (status.Result.StatusResponse.Status.Code == 1.ToString())
+				if (status.Result.StatusResponse.Status.Code == ((int)StatusNotification.Idle).ToString())
 				{
 					Logging("Glory ready!");
 					OnResponse?.Invoke(new BusyResponse
@@ -166,7 +166,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			_eventListener.SendInsertedMoney = true;
 			_eventListener.InsertedMoney = 0.0;
 			GloryService.Instance().Timeout = TimeSpan.FromMinutes(10.0);
-			GloryService.Instance().Payment.Change(sum).ContinueWith(async delegate (Task<ChangeOperationResponse> res)
+			GloryService.Instance().Payment.Change(sum).ContinueWith(async res =>
 			{
 				if (res.Status == TaskStatus.Faulted)
 				{
@@ -181,7 +181,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 		{
 			GloryService.Instance().SetDefaultTimeout();
 			_eventListener.SendInsertedMoney = false;
-			double num = 0.0;
+			double inserted = 0.0;
 			try
 			{
 				if (res == null)
@@ -199,34 +199,34 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 				}
 				Logging("SendPayCompleted");
 				OnPaymentFinish?.Invoke(_serialNumber);
-				IEnumerable<DenominationType> denomination = res.ChangeResponse.Cash.Where((CashType t) => t.type == "1").ToList()
-					.First()
+				IEnumerable<DenominationType> insertedDenominations = res.ChangeResponse.Cash
+					.First(t => t.type == ((int)CashTypeEnum.CashInInformation).ToString())
 					.Denomination;
-				if (denomination != null)
+				if (insertedDenominations != null)
 				{
-					num = Math.Round((double)denomination.Sum((DenominationType d) => double.Parse(d.fv) * int.Parse(d.Piece)) / (double)Multiplier, 2);
+					inserted = Math.Round(insertedDenominations.Sum(d => double.Parse(d.fv) * int.Parse(d.Piece)) / Multiplier, 2);
 				}
-				if (res.ChangeResponse.result == 0.ToString())
+				if (res.ChangeResponse.result == ((int)ResponseResult.Success).ToString())
 				{
-					IEnumerable<DenominationType> denomination2 = res.ChangeResponse.Cash.Where((CashType t) => t.type == "2").ToList()
-						.First()
+					IEnumerable<DenominationType> paidOutDenominations = res.ChangeResponse.Cash
+						.First(t => t.type == ((int)CashTypeEnum.CashOutInformation).ToString())
 						.Denomination;
-					double num2 = ((denomination2 != null) ? Math.Round((double)denomination2.Sum((DenominationType d) => double.Parse(d.fv) * int.Parse(d.Piece)) / (double)Multiplier, 2) : 0.0);
-					OnResponse?.Invoke(new PayoutResponse(isFullPayout: true, (decimal)num, decimal.Zero));
+					double paidOut = paidOutDenominations != null ? Math.Round(paidOutDenominations.Sum(d => double.Parse(d.fv) * int.Parse(d.Piece)) / Multiplier, 2) : 0.0;
+					OnResponse?.Invoke(new PayoutResponse(isFullPayout: true, (decimal)inserted, decimal.Zero));
 					OnResponse?.Invoke(new CommandStatusResponse
 					{
 						IsOperationExecuted = true,
 						CommandInfo = new PayCompleteModel
 						{
-							InsertedMoney = (decimal)num,
-							Payout = (decimal)num2
+							InsertedMoney = (decimal)inserted,
+							Payout = (decimal)paidOut
 						}
 					});
 				}
-				if (res.ChangeResponse.result == 10.ToString())
+				if (res.ChangeResponse.result == ((int)ResponseResult.ChangeShortage).ToString())
 				{
-					decimal num3 = Math.Round((decimal)num - (decimal)sum, 2, MidpointRounding.AwayFromZero);
-					OnResponse?.Invoke(new PayoutResponse(isFullPayout: false, (decimal)num, num3)
+					decimal change = Math.Round((decimal)inserted - (decimal)sum, 2, MidpointRounding.AwayFromZero);
+					OnResponse?.Invoke(new PayoutResponse(isFullPayout: false, (decimal)inserted, change)
 					{
 						IsNotEnoughMoney = true
 					});
@@ -235,15 +235,15 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 						IsOperationExecuted = true,
 						CommandInfo = new PayCompleteModel
 						{
-							InsertedMoney = (decimal)num,
-							Payout = num3
+							InsertedMoney = (decimal)inserted,
+							Payout = change
 						}
 					});
 				}
 			}
 			catch (Exception ex)
 			{
-				Logging($"Cannot complete pay operation for sum ({sum}). {((num != 0.0) ? $"Inserted value - {num}" : string.Empty)}", ex);
+				Logging($"Cannot complete pay operation for sum ({sum}). {(inserted != 0.0 ? $"Inserted value - {inserted}" : string.Empty)}", ex);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			try
 			{
 				OnPaymentFinish?.Invoke(_serialNumber);
-				return (await GloryService.Instance().Payment.ChangeCancel()).ChangeCancelResponse.result == "0";
+				return (await GloryService.Instance().Payment.ChangeCancel()).ChangeCancelResponse.result == ((int)ResponseResult.Success).ToString();
 			}
 			catch (Exception e)
 			{
@@ -443,17 +443,15 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 					PayoutEmptyingResult = new PayoutEmptyingResult()
 				};
 				await GloryService.Instance().WaitForReadyStatus(60000);
-				Dictionary<string, int> dictionary = await GloryService.Instance().Payment.GetCollectedMoney();
-				if (dictionary != null)
+				Dictionary<string, int> collectedMoney = await GloryService.Instance().Payment.GetCollectedMoney();
+				if (collectedMoney != null)
 				{
-					moneyCollectingResponse.PayoutEmptyingResult.NotesCounts = dictionary;
-					moneyCollectingResponse.PayoutEmptyingResult.TotalNotesInPayout = dictionary.Sum((KeyValuePair<string, int> d) => d.Value);
+					moneyCollectingResponse.PayoutEmptyingResult.NotesCounts = collectedMoney;
+					moneyCollectingResponse.PayoutEmptyingResult.TotalNotesInPayout = collectedMoney.Sum(d => d.Value);
 				}
 				await GloryService.Instance().WaitForReadyStatus(60000);
-				MoneyCollectingResponse moneyCollectingResponse2 = moneyCollectingResponse;
-				Dictionary<string, int> dictionary2 = await GloryService.Instance().Payment.GetAllMoney();
-				moneyCollectingResponse2.BanknotesInCashbox = new BanknotesModel(new Dictionary<string, int>(dictionary2));
-				foreach (KeyValuePair<string, int> item in moneyCollectingResponse.PayoutEmptyingResult.NotesCounts.Where((KeyValuePair<string, int> d) => d.Key.Contains("coin")))
+				moneyCollectingResponse.BanknotesInCashbox = new BanknotesModel(new Dictionary<string, int>(await GloryService.Instance().Payment.GetAllMoney()));
+				foreach (KeyValuePair<string, int> item in moneyCollectingResponse.PayoutEmptyingResult.NotesCounts.Where(d => d.Key.Contains("coin")))
 				{
 					moneyCollectingResponse.BanknotesInCashbox.Banknotes.Add(item.Key, item.Value);
 				}
@@ -489,8 +487,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			try
 			{
 				Logging("StartReplenishmentFromEntrance");
-				int[] array = await GloryService.Instance().Payment.CheckProhibitedNominals();
-				await GloryService.Instance().Payment.ProhibitDenomination(array);
+				int[] prohibitedNominals = await GloryService.Instance().Payment.CheckProhibitedNominals();
+				await GloryService.Instance().Payment.ProhibitDenomination(prohibitedNominals);
 				PayoutInfoResponse payoutInfoResponse = await GloryService.Instance().Payment.GetPayableInfo();
 				OnResponse?.Invoke(new PayoutInfoResponse
 				{
@@ -514,15 +512,13 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			try
 			{
 				Logging("EndReplenishmentFromEntrance");
-				MoneyUploadingResponse upload = _upload ??= new MoneyUploadingResponse();
-				upload.AvaliableMoney = await GloryService.Instance().Payment.GetPayableNominalsInfo();
-				MoneyUploadingResponse moneyUploadingResponse = _upload;
-				var payment = GloryService.Instance().Payment;
-				moneyUploadingResponse.InsertedMoney = payment.GetInsertedMoney(await GloryService.Instance().Incassation.EndReplenishmentFromEntrance());
+				_upload ??= new MoneyUploadingResponse();
+				_upload.AvaliableMoney = await GloryService.Instance().Payment.GetPayableNominalsInfo();
+				_upload.InsertedMoney = GloryService.Instance().Payment.GetInsertedMoney(await GloryService.Instance().Incassation.EndReplenishmentFromEntrance());
 				_upload.CompletedAt = DateTime.UtcNow;
 				await GloryService.Instance().WaitForReadyStatus(60000);
-				int[] array = await GloryService.Instance().Payment.CheckProhibitedNominals();
-				await GloryService.Instance().Payment.PermitDenomination(array);
+				int[] prohibitedNominals = await GloryService.Instance().Payment.CheckProhibitedNominals();
+				await GloryService.Instance().Payment.PermitDenomination(prohibitedNominals);
 				return _upload;
 			}
 			catch (Exception e)
@@ -616,7 +612,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 				GloryService.Instance().Timeout = new TimeSpan(0, 1, 0);
 				ChangeCancelOperationResponse changeCancelOperationResponse = await GloryService.Instance().Payment.ChangeCancel();
 				GloryService.Instance().SetDefaultTimeout();
-				if (_eventListener.TestConnection && changeCancelOperationResponse?.ChangeCancelResponse?.result == 0.ToString())
+				if (_eventListener.TestConnection && changeCancelOperationResponse?.ChangeCancelResponse?.result == ((int)ResponseResult.Success).ToString())
 				{
 					await GloryService.Instance().WaitForReadyStatus(60000);
 					return CashRecyclerConnectionStatus.Enabled;
@@ -847,7 +843,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 				GloryService.Instance().Timeout = new TimeSpan(0, 0, 3);
 				GetStatusResponse status = await GetStatus();
 				GloryService.Instance().SetDefaultTimeout();
-				return (status?.StatusResponse?.result == 0.ToString()) ? CashRecyclerConnectionStatus.Enabled : CashRecyclerConnectionStatus.Disabled;
+				return status?.StatusResponse?.result == ((int)ResponseResult.Success).ToString() ? CashRecyclerConnectionStatus.Enabled : CashRecyclerConnectionStatus.Disabled;
 			}
 			catch (Exception e)
 			{
@@ -862,9 +858,9 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 			{
 				string cashRecyclerInfo = string.Empty;
 				CashRecyclerStatus status = (await GetMoneyStatus()).Status;
-				cashRecyclerInfo = cashRecyclerInfo + "Model: " + GloryService.Instance().Information.GetModel() + "\n";
-				cashRecyclerInfo = cashRecyclerInfo + "UrlConnection: " + GloryService.Instance().EndPoint + "\n";
-				cashRecyclerInfo = cashRecyclerInfo + "ListeningIP: " + GloryService.Instance().ListeningIp + "\n";
+				cashRecyclerInfo += "Model: " + GloryService.Instance().Information.GetModel() + "\n";
+				cashRecyclerInfo += "UrlConnection: " + GloryService.Instance().EndPoint + "\n";
+				cashRecyclerInfo += "ListeningIP: " + GloryService.Instance().ListeningIp + "\n";
 				cashRecyclerInfo += $"ListeningPort: {GloryService.Instance().ListeningPort}\n";
 				cashRecyclerInfo += "Money in cashbox:\n";
 				foreach (MoneyModel item in status.CashBoxStatus)
@@ -872,9 +868,9 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 					cashRecyclerInfo += $"{item.Denomination}: {item.Count}/{item.MaxCount}\n";
 				}
 				cashRecyclerInfo += "Money in payout:\n";
-				foreach (MoneyModel item2 in status.PayoutStatus)
+				foreach (MoneyModel item in status.PayoutStatus)
 				{
-					cashRecyclerInfo += $"{item2.Denomination}: {item2.Count}/{item2.MaxCount}\n";
+					cashRecyclerInfo += $"{item.Denomination}: {item.Count}/{item.MaxCount}\n";
 				}
 				return cashRecyclerInfo;
 			}
@@ -895,7 +891,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 				PayoutInfoResponse cassetteInfo = await GloryService.Instance().Payment.GetCassetteInfo();
 				CashRecyclerStatus cashRecyclerStatus = new CashRecyclerStatus
 				{
-					CashBoxStatus = new List<MoneyModel>(cassetteInfo.PayoutInfo.Select((MoneyModel d) => new MoneyModel
+					CashBoxStatus = new List<MoneyModel>(cassetteInfo.PayoutInfo.Select(d => new MoneyModel
 					{
 						Count = d.Count,
 						Denomination = d.Denomination,
@@ -903,7 +899,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 					}))
 				};
 				cashRecyclerStatus.CashBoxMaxCount = cashRecyclerStatus.CashBoxStatus.FirstOrDefault()?.MaxCount ?? 0;
-				cashRecyclerStatus.PayoutStatus = new List<MoneyModel>(payoutInfo.PayoutInfo.Select((MoneyModel d) => new MoneyModel
+				cashRecyclerStatus.PayoutStatus = new List<MoneyModel>(payoutInfo.PayoutInfo.Select(d => new MoneyModel
 				{
 					Count = d.Count,
 					Denomination = d.Denomination,
