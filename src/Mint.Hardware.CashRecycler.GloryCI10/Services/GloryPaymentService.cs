@@ -111,7 +111,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                     SeqNo = this._seqNo,
                     Cash = new CashType
                     {
-                        type = "2",
+                        type = ((int)CashTypeEnum.CashOutInformation).ToString(),
                         Denomination = denominations,
                     }
                 });
@@ -128,7 +128,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                     SeqNo = this._seqNo,
                     Cash = new CashType
                     {
-                        type = "5",
+                        type = ((int)CashTypeEnum.DenominationControl).ToString(),
                         Denomination = denominations,
                     }
                 });
@@ -148,7 +148,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                 new DenominationType
                 {
                     cc = currencyCode,
-                    devid = "1",
+                    devid = ((int)DevId.BillReceiver).ToString(),
                     fv = (fv * this._multiplier).ToString(),
                     Piece = "0",
                     Status = "0",
@@ -173,7 +173,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                 denominations[denominationIndex] = new DenominationType
                 {
                     cc = currencyCode,
-                    devid = "1",
+                    devid = ((int)DevId.BillReceiver).ToString(),
                     fv = (fvs[denominationIndex] * this._multiplier).ToString(),
                     Piece = "0",
                     Status = "0",
@@ -194,7 +194,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                     SeqNo = this._seqNo,
                     Cash = new CashType
                     {
-                        type = "5",
+                        type = ((int)CashTypeEnum.DenominationControl).ToString(),
                         Denomination = denominations,
                     }
                 });
@@ -214,7 +214,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                 new DenominationType
                 {
                     cc = currencyCode,
-                    devid = "1",
+                    devid = ((int)DevId.BillReceiver).ToString(),
                     fv = (fv * this._multiplier).ToString(),
                     Piece = "0",
                     Status = "0",
@@ -239,7 +239,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                 denominations[i] = new DenominationType
                 {
                     cc = currencyCode,
-                    devid = "1",
+                    devid = ((int)DevId.BillReceiver).ToString(),
                     fv = (fvs[i] * this._multiplier).ToString(),
                     Piece = "0",
                     Status = "0",
@@ -345,12 +345,12 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
             {
                 foreach (DenominationType item in denominationsType)
                 {
-                    string fv = (double.Parse(item.fv) / this._multiplier) + " " + item.cc + (item.devid == "2" ? " (coin)" : "");
+                    string type = (double.Parse(item.fv) / this._multiplier) + " " + item.cc + (item.devid == ((int)DevId.CoinReceiver).ToString() ? " (coin)" : "");
                     int piece = int.Parse(item.Piece);
 
                     if (piece > 0)
                     {
-                        collectedMoney.Add(fv, piece);
+                        collectedMoney.Add(type, piece);
                     }
                 }
             }
@@ -367,7 +367,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
             {
                 foreach (DenominationType item in denominationsType)
                 {
-                    string type = (double.Parse(item.fv) / this._multiplier) + " " + item.cc + (item.devid == "2" ? " (coin)" : "");
+                    string type = (double.Parse(item.fv) / this._multiplier) + " " + item.cc + (item.devid == ((int)DevId.CoinReceiver).ToString() ? " (coin)" : "");
                     int piece = int.Parse(item.Piece);
 
                     if (piece > 0)
@@ -382,7 +382,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
         public async Task<PayoutInfoResponse> GetCassetteInfo()
         {
-            PayoutInfoResponse moneyStatusResponse = new PayoutInfoResponse
+            PayoutInfoResponse cassetteInfo = new PayoutInfoResponse
             {
                 PayoutInfo = new List<MoneyModel>(),
             };
@@ -390,7 +390,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
             InventoryOperationResponse inventoryResponse =
                 await GloryService.Instance().Information.Inventory("3");
 
-            List<CashUnitType> payableInfo = inventoryResponse.InventoryResponse.CashUnits[0].CashUnit.Where(d =>
+            List<CashUnitType> cassetteUnits = inventoryResponse.InventoryResponse.CashUnits[0].CashUnit.Where(d =>
                 d.unitno == "4056" ||
                 d.unitno == "4057" ||
                 d.unitno == "4058" ||
@@ -398,23 +398,23 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                 d.unitno == "4060")
             .ToList();
 
-            if (payableInfo != null)
+            if (cassetteUnits != null)
             {
-                foreach (CashUnitType item in payableInfo)
+                foreach (CashUnitType item in cassetteUnits)
                 {
                     foreach (DenominationType denominationType in item.Denomination)
                     {
                         int piece = int.Parse(denominationType.Piece);
-                        string type = (double.Parse(denominationType.fv) / this._multiplier) + " " + denominationType.cc + (denominationType.devid == "2" ? " (coin)" : "");
+                        string type = (double.Parse(denominationType.fv) / this._multiplier) + " " + denominationType.cc + (denominationType.devid == ((int)DevId.CoinReceiver).ToString() ? " (coin)" : "");
                         decimal fv = Convert.ToDecimal(type.Split(' ')[0]);
 
                         if (fv != 0)
                         {
-                            MoneyModel moneyModel = moneyStatusResponse.PayoutInfo.FirstOrDefault(d => d.Denomination == type);
+                            MoneyModel moneyModel = cassetteInfo.PayoutInfo.FirstOrDefault(d => d.Denomination == type);
 
                             if (moneyModel == null)
                             {
-                                moneyStatusResponse.PayoutInfo.Add(new MoneyModel
+                                cassetteInfo.PayoutInfo.Add(new MoneyModel
                                 {
                                     Denomination = type,
                                     Count = piece,
@@ -423,16 +423,16 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                             }
                             else
                             {
-                                int index = moneyStatusResponse.PayoutInfo.IndexOf(moneyModel);
-                                moneyStatusResponse.PayoutInfo[index].Count += piece;
-                                moneyStatusResponse.PayoutInfo[index].MaxCount += int.Parse(item.max);
+                                int index = cassetteInfo.PayoutInfo.IndexOf(moneyModel);
+                                cassetteInfo.PayoutInfo[index].Count += piece;
+                                cassetteInfo.PayoutInfo[index].MaxCount += int.Parse(item.max);
                             }
                         }
                     }
                 }
             }
 
-            return moneyStatusResponse;
+            return cassetteInfo;
         }
 
         public async Task<Dictionary<string, int>> GetAllMoney()
@@ -452,8 +452,8 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
                     if (piece > 0)
                     {
-                        string fv = (double.Parse(item.fv) / this._multiplier) + " " + item.cc + (item.devid == "2" ? " (coin)" : "");
-                        allMoney.Add(fv, piece);
+                        string type = (double.Parse(item.fv) / this._multiplier) + " " + item.cc + (item.devid == ((int)DevId.CoinReceiver).ToString() ? " (coin)" : "");
+                        allMoney.Add(type, piece);
                     }
                 }
             }
@@ -463,20 +463,18 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
         public async Task<PayoutInfoResponse> GetPayableInfo()
         {
-            List<MoneyModel> moneyStatusResponse = new List<MoneyModel>();
+            List<MoneyModel> payoutInfo = new List<MoneyModel>();
 
             InventoryOperationResponse inventoryResponse =
                 await GloryService.Instance().Information.Inventory("3");
 
-            List<CashUnitType> payableBills = new List<CashUnitType>();
-            payableBills = inventoryResponse.InventoryResponse.CashUnits[0].CashUnit.Where(c =>
+            List<CashUnitType> payableBills = inventoryResponse.InventoryResponse.CashUnits[0].CashUnit.Where(c =>
                         c.unitno == "4043" ||
                         c.unitno == "4044" ||
                         c.unitno == "4045")
                 .ToList();
 
-            List<CashUnitType> payableCoins = new List<CashUnitType>();
-            payableCoins = inventoryResponse.InventoryResponse.CashUnits[1].CashUnit.Where(c =>
+            List<CashUnitType> payableCoins = inventoryResponse.InventoryResponse.CashUnits[1].CashUnit.Where(c =>
                         c.Denomination.Length == 1)
                 .ToList();
 
@@ -484,13 +482,13 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
             foreach (CashUnitType item in payableBills)
             {
-                string type = (double.Parse(item.Denomination[0].fv) / this._multiplier) + " " + item.Denomination[0].cc + (item.Denomination[0].devid == "2" ? " (coin)" : "");
+                string type = (double.Parse(item.Denomination[0].fv) / this._multiplier) + " " + item.Denomination[0].cc + (item.Denomination[0].devid == ((int)DevId.CoinReceiver).ToString() ? " (coin)" : "");
                 int piece = int.Parse(item.Denomination[0].Piece);
 
-                MoneyModel moneyModel = moneyStatusResponse.FirstOrDefault(m => m.Denomination == type);
+                MoneyModel moneyModel = payoutInfo.FirstOrDefault(m => m.Denomination == type);
                 if (moneyModel == null)
                 {
-                    moneyStatusResponse.Add(new MoneyModel
+                    payoutInfo.Add(new MoneyModel
                     {
                         Denomination = type,
                         Count = piece,
@@ -499,15 +497,15 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
                 }
                 else
                 {
-                    int index = moneyStatusResponse.IndexOf(moneyModel);
-                    moneyStatusResponse[index].Count += piece;
-                    moneyStatusResponse[index].MaxCount += int.Parse(item.max);
+                    int index = payoutInfo.IndexOf(moneyModel);
+                    payoutInfo[index].Count += piece;
+                    payoutInfo[index].MaxCount += int.Parse(item.max);
                 }
             }
 
             PayoutInfoResponse response = new PayoutInfoResponse
             {
-                PayoutInfo = moneyStatusResponse
+                PayoutInfo = payoutInfo
             };
 
             return response;
@@ -659,7 +657,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
                     if (piece > 0)
                     {
-                        string type = double.Parse(item.fv) / this._multiplier + " " + item.cc + (item.devid == "2" ? " (coin)" : "");
+                        string type = double.Parse(item.fv) / this._multiplier + " " + item.cc + (item.devid == ((int)DevId.CoinReceiver).ToString() ? " (coin)" : "");
 
                         nominalsInfo.Add(new DenominationModel
                         {
@@ -678,27 +676,27 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
             InventoryOperationResponse inventoryResponse = await GloryService.Instance().Information.Inventory("0");
 
             int[] permittedNominals = inventoryResponse.InventoryResponse.Cash[0].Denomination
-                .Where(d => d.devid == "1")
+                .Where(d => d.devid == ((int)DevId.BillReceiver).ToString())
                 .Select(d => int.Parse(d.fv) / this._multiplier)
                 .ToArray();
 
-            CashUnitType[] payableNominals = inventoryResponse.InventoryResponse.CashUnits
-                .Where(c => c.devid == "1").First().CashUnit
+            CashUnitType[] payableUnits = inventoryResponse.InventoryResponse.CashUnits
+                .Where(c => c.devid == ((int)DevId.BillReceiver).ToString()).First().CashUnit
                 .Where(d =>
                         d.unitno == "4043" ||
                         d.unitno == "4044" ||
                         d.unitno == "4045")
                 .ToArray();
 
-            int[] payableNominal = new int[payableNominals.Length];
+            int[] payableNominals = new int[payableUnits.Length];
 
-            for (int i = 0; i < payableNominals.Length; i++)
+            for (int i = 0; i < payableUnits.Length; i++)
             {
-                payableNominal[i] = int.Parse(payableNominals[i].Denomination[0].fv) / this._multiplier;
+                payableNominals[i] = int.Parse(payableUnits[i].Denomination[0].fv) / this._multiplier;
             }
 
             return permittedNominals
-                .Except(payableNominal)
+                .Except(payableNominals)
                 .ToArray();
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using BrueBoxService;
+using Mint.Hardware.CashRecycler.GloryCI10.Enums;
 
 namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 {
@@ -20,7 +21,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
         public async Task<CollectOperationResponse> Collect(DenominationType[] denominations)
         {
-            var response = await _brueBoxClient.CollectOperationAsync(new CollectRequestType { Id = _id, SeqNo = _seqNo, Option = new CollectOptionType { type = "1" }, Cash = new CashType { type = "5", Denomination = denominations } });
+            var response = await _brueBoxClient.CollectOperationAsync(new CollectRequestType { Id = _id, SeqNo = _seqNo, Option = new CollectOptionType { type = "1" }, Cash = new CashType { type = ((int)CashTypeEnum.DenominationControl).ToString(), Denomination = denominations } });
             return response;
         }
 

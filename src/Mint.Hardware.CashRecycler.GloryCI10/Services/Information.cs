@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using BrueBoxService;
+using Mint.Hardware.CashRecycler.GloryCI10.Enums;
 
 namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 {
@@ -19,23 +20,22 @@ namespace Mint.Hardware.CashRecycler.GloryCI10.Services
 
         public string GetModel()
         {
-            string coinChanger = null, billReceiver = null;
+            string billReceiver = null, coinReceiver = null;
             
             var statusTask = GetStatus();
             statusTask.Wait();
             var status = statusTask.Result;
             
-            if (status.StatusResponse.Status.DevStatus.FirstOrDefault(d => d.devid == "2")?.st == "1000")
-                billReceiver = "RCW-100";
+            if (status.StatusResponse.Status.DevStatus.FirstOrDefault(d => d.devid == ((int)DevId.CoinReceiver).ToString())?.st == ((int)DevSt.Idle).ToString())
+                coinReceiver = "RCW-100";
             
-            if (status.StatusResponse.Status.DevStatus.FirstOrDefault(d => d.devid == "1")?.st == "1000")
+            if (status.StatusResponse.Status.DevStatus.FirstOrDefault(d => d.devid == ((int)DevId.BillReceiver).ToString())?.st == ((int)DevSt.Idle).ToString())
             {
-                coinChanger = "RBW-100";
+                billReceiver = "RBW-100";
             }
-            if (!string.IsNullOrWhiteSpace(billReceiver)) coinChanger = coinChanger == null ? billReceiver : $"{coinChanger}, {billReceiver}";
+            if (!string.IsNullOrWhiteSpace(coinReceiver)) billReceiver = billReceiver == null ? coinReceiver : $"{billReceiver}, {coinReceiver}";
             
-            var modelName = $"CI-10 ({coinChanger})";
-            return modelName;
+            return $"CI-10 ({billReceiver})";
         }
         
         public async Task<InventoryOperationResponse> Inventory(string option)
