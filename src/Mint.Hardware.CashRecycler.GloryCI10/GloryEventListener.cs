@@ -61,7 +61,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
 
                 Task.Run(() =>
                 {
-                    StartEvenListener();
+                    StartEventListener();
                 });
 
                 return true;
@@ -87,12 +87,9 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
             }
         }
 
-        private async void StartEvenListener()
+        private async void StartEventListener()
         {
-            IPAddress IPAddr =
-                IPAddress.Any;
-
-            listener = new TcpListener(IPAddr, _port);
+            listener = new TcpListener(IPAddress.Any, _port);
 
             try
             {
@@ -140,7 +137,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                                 cmd += Encoding.ASCII.GetString(bytes, (int)index, (int)(i - index));
                                 if (!string.IsNullOrWhiteSpace(cmd))
                                 {
-                                    CheckRecvComand(cmd);
+                                    CheckReceivedCommand(cmd);
                                 }
                                 index = i + 1;
                                 cmd = string.Empty;
@@ -173,16 +170,15 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
             }
         }
 
-        private void CheckRecvComand(string returndata)
+        private void CheckReceivedCommand(string returndata)
         {
             if (string.IsNullOrEmpty(returndata))
                 return;
             try
             {
-                var serializable = _eventsSerializer;
                 using (var rdr = new StringReader("<BbxEvents>" + returndata + "</BbxEvents>"))
                 {
-                    BbxEvents seResult = (BbxEvents)serializable.Deserialize(rdr);
+                    BbxEvents seResult = (BbxEvents)_eventsSerializer.Deserialize(rdr);
                     foreach (BbxEventRequest eventRequest in seResult.BbxEventRequest)
                     {
                         string eventType = eventRequest.GetFirstNotNullPropertyName();
@@ -199,7 +195,7 @@ namespace Mint.Hardware.CashRecycler.GloryCI10
                                     {
                                         if (eventRequest.StatusChangeEvent.StatusDescription == StatusNotification.WaitingInsertionOfCash)
                                         {
-                                            var value = Math.Round(((double)(Convert.ToInt32(eventRequest.StatusChangeEvent.Amount))) / _multiplier, 2);
+                                            var value = Math.Round((double)Convert.ToInt32(eventRequest.StatusChangeEvent.Amount) / _multiplier, 2);
                                             if (value == 0)
                                                 TestConnection = true;
 
