@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using BrueBoxService;
+using Mint.Hardware.CashRecycler.GloryCI10.Enums;
 using Mint.Hardware.CashRecycler.GloryCI10.Models.GloryEvents;
 
 namespace Stubs.GloryCI10
@@ -14,7 +15,6 @@ namespace Stubs.GloryCI10
     /// Stand-in for a Glory CI-10 holding EUR. Values are in cents on the wire. The bill unit (devid 1) recycles
     /// 5, 10 and 20 EUR in units 4043-4045 and keeps the other notes in the collection cassette, units 4056-4060;
     /// the coin unit (devid 2) has one tube per coin in units 4043-4048, 4054 and 4055.
-    /// Status codes: 1 idle, 3 waiting for cash, 16 waiting for replenishment.
     /// </summary>
     public class GloryDevice : IDisposable
     {
@@ -36,7 +36,7 @@ namespace Stubs.GloryCI10
 
         private CashOperation _operation;
 
-        private int _status = 1;
+        private StatusNotification _status = StatusNotification.Idle;
 
         private bool _occupied;
 
@@ -110,7 +110,7 @@ namespace Stubs.GloryCI10
                     }
                     _operation.Pieces.Add((unit.DevId, fv));
                     _operation.Total += fv;
-                    if (_status == 3)
+                    if (_status == StatusNotification.WaitingInsertionOfCash)
                     {
                         SendStatus();
                     }
@@ -125,11 +125,11 @@ namespace Stubs.GloryCI10
 
         public StatusResponseType GetStatus(StatusRequestType request)
         {
-            string st = _status == 1 ? "1000" : _status == 16 ? "4000" : "2000";
+            DevSt st = _status == StatusNotification.Idle ? DevSt.Idle : _status == StatusNotification.WaitingReplenishment ? DevSt.Refill : DevSt.DepositBusy;
             return new StatusResponseType
             {
                 result = Success,
-                Status = new StatusType { Code = _status.ToString(), DevStatus = new[] { "1", "2" }.Select(d => new DevStatusType { devid = d, st = st }).ToArray() },
+                Status = new StatusType { Code = ((int)_status).ToString(), DevStatus = new[] { "1", "2" }.Select(d => new DevStatusType { devid = d, st = ((int)st).ToString() }).ToArray() },
             };
         }
 
@@ -147,7 +147,7 @@ namespace Stubs.GloryCI10
                 {
                     return new ChangeResponseType { result = ParameterError };
                 }
-                operation = Begin(Kind.Change, 3);
+                operation = Begin(Kind.Change, StatusNotification.WaitingInsertionOfCash);
                 operation.Amount = amount;
             }
             string result = await operation.Done.Task;
@@ -179,7 +179,7 @@ namespace Stubs.GloryCI10
 
         public StartCashinResponseType StartCashinOperation(StartCashinRequestType request)
         {
-            return new StartCashinResponseType { result = Start(Kind.Cashin, 3) };
+            return new StartCashinResponseType { result = Start(Kind.Cashin, StatusNotification.WaitingInsertionOfCash) };
         }
 
         public EndCashinResponseType EndCashinOperation(EndCashinRequestType request)
@@ -294,7 +294,7 @@ namespace Stubs.GloryCI10
 
         public StartReplenishmentFromEntranceResponseType StartReplenishmentFromEntranceOperation(StartReplenishmentFromEntranceRequestType request)
         {
-            return new StartReplenishmentFromEntranceResponseType { result = Start(Kind.Entrance, 16) };
+            return new StartReplenishmentFromEntranceResponseType { result = Start(Kind.Entrance, StatusNotification.WaitingReplenishment) };
         }
 
         public EndReplenishmentFromEntranceResponseType EndReplenishmentFromEntranceOperation(EndReplenishmentFromEntranceRequestType request)
@@ -313,7 +313,7 @@ namespace Stubs.GloryCI10
 
         public StartReplenishmentFromCassetteResponseType StartReplenishmentFromCassetteOperation(StartReplenishmentFromCassetteRequestType request)
         {
-            return new StartReplenishmentFromCassetteResponseType { result = Start(Kind.Cassette, 16) };
+            return new StartReplenishmentFromCassetteResponseType { result = Start(Kind.Cassette, StatusNotification.WaitingReplenishment) };
         }
 
         /// <summary>Moves the recyclable notes of the cassette back into their recyclers, as far as there is room.</summary>
@@ -350,8 +350,8 @@ namespace Stubs.GloryCI10
         {
             _operation?.Done.TrySetResult(Reset);
             _operation = null;
-            SetStatus(8);
-            SetStatus(1);
+            SetStatus(StatusNotification.Resetting);
+            SetStatus(StatusNotification.Idle);
             return new ResetResponseType { result = Success };
         }
 
@@ -473,7 +473,7 @@ namespace Stubs.GloryCI10
             return _operation == null ? Success : ExclusiveError;
         }
 
-        private string Start(Kind kind, int status)
+        private string Start(Kind kind, StatusNotification status)
         {
             if (_operation != null)
             {
@@ -494,7 +494,7 @@ namespace Stubs.GloryCI10
             return Success;
         }
 
-        private CashOperation Begin(Kind kind, int status)
+        private CashOperation Begin(Kind kind, StatusNotification status)
         {
             _operation = new CashOperation { Kind = kind };
             SetStatus(status);
@@ -504,7 +504,7 @@ namespace Stubs.GloryCI10
         private CashOperation End(CashOperation operation)
         {
             _operation = null;
-            SetStatus(1);
+            SetStatus(StatusNotification.Idle);
             return operation;
         }
 
@@ -595,7 +595,7 @@ namespace Stubs.GloryCI10
             return new DenominationType { cc = Cc, devid = devId, fv = fv.ToString(), Piece = pieces.ToString() };
         }
 
-        private void SetStatus(int status)
+        private void SetStatus(StatusNotification status)
         {
             _status = status;
             SendStatus();
@@ -603,7 +603,7 @@ namespace Stubs.GloryCI10
 
         private void SendStatus()
         {
-            _events.Send(new BbxEventRequest { StatusChangeEvent = new StatusChangeEvent { Status = _status.ToString(), Amount = (_operation?.Total ?? 0).ToString() } });
+            _events.Send(new BbxEventRequest { StatusChangeEvent = new StatusChangeEvent { Status = ((int)_status).ToString(), Amount = (_operation?.Total ?? 0).ToString() } });
         }
 
         private void SendCashierEvent(GlyCashierEvent cashierEvent)
